@@ -83,8 +83,9 @@ namespace Zasilacz
                     i--;
                 }
 
-                // Only bytes already buffered at this moment are read, with no waiting. A reply
-                // over 60 bytes makes Read throw, so the method returns false.
+                // The reply gets the port's ReadTimeout to arrive; the bytes buffered by then are
+                // read. A reply over 60 bytes makes Read throw, so the method returns false.
+                System.Threading.Thread.Sleep(com.ReadTimeout);
                 il_odb = com.BytesToRead;
                 ilosc_bajtow_odebranych = com.BytesToRead;
                 com.Read(odpowiedz_byte, 0, il_odb);
