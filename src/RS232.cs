@@ -87,7 +87,7 @@ namespace Zasilacz
                 // read. A reply over 60 bytes makes Read throw, so the method returns false.
                 System.Threading.Thread.Sleep(com.ReadTimeout);
                 il_odb = com.BytesToRead;
-                ilosc_bajtow_odebranych = com.BytesToRead;
+                ilosc_bajtow_odebranych = il_odb;
                 com.Read(odpowiedz_byte, 0, il_odb);
 
                 //Przepisz odpowiedŸ do stringa
