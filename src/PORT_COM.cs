@@ -53,7 +53,7 @@ namespace Zasilacz {
 
                 // ustawienie n_max
                 n_max = 10;
-                ilosc_bajtow_odebranych = 10;
+                ilosc_bajtow_odebranych = n_max;
 
                 #region "Konwersja odpowiedzi do wyswietlenia"
                         // Clearing above leaves every byte zero, so this builds ten NUL
